@@ -1,0 +1,77 @@
+#pragma warning disable 1591
+
+namespace BelveNex.Plugins.Text.UI.Activities.Text {
+    
+    
+    /// <summary>
+    /// InsertEditor
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::BelveNex.Plugins.UI.ActivityPresentationAttribute(Presents=typeof(global::BelveNex.Plugins.Text.Activities.Text.InsertActivity), AutowireBinder=true)]
+    public partial class InsertEditor : global::BelveNex.Plugins.UI.WPF.ActivityPropertyPane, global::System.Windows.Markup.IComponentConnector {
+        
+        internal System.Windows.Controls.Expander expGeneral;
+        
+        internal BelveNex.Plugins.UI.WPF.Controls.TextBox txtContent;
+        
+        internal System.Windows.Controls.ComboBox cboRemoveMode;
+        
+        internal BelveNex.Plugins.UI.WPF.Controls.TextBox txtPosition;
+        
+        internal BelveNex.Plugins.UI.WPF.Controls.TextBox txtInsertString;
+        
+        internal BelveNex.Plugins.UI.WPF.Controls.ComboBox cboResultVariable;
+        
+        private bool _contentLoaded;
+        
+        /// <summary>
+        /// InitializeComponent
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Uri resourceLocater = new System.Uri("/BelveNex.Plugins.Text.UI;component/activities/text/inserteditor.xaml", System.UriKind.Relative);
+            
+            #line 1 "..\..\..\Activities\Text\InsertEditor.xaml"
+            System.Windows.Application.LoadComponent(this, resourceLocater);
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        void global::System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId)
+            {
+            case 1:
+            this.expGeneral = ((System.Windows.Controls.Expander)(target));
+            return;
+            case 2:
+            this.txtContent = ((BelveNex.Plugins.UI.WPF.Controls.TextBox)(target));
+            return;
+            case 3:
+            this.cboRemoveMode = ((System.Windows.Controls.ComboBox)(target));
+            return;
+            case 4:
+            this.txtPosition = ((BelveNex.Plugins.UI.WPF.Controls.TextBox)(target));
+            return;
+            case 5:
+            this.txtInsertString = ((BelveNex.Plugins.UI.WPF.Controls.TextBox)(target));
+            return;
+            case 6:
+            this.cboResultVariable = ((BelveNex.Plugins.UI.WPF.Controls.ComboBox)(target));
+            return;
+            }
+            this._contentLoaded = true;
+        }
+    }
+}
+
+#pragma warning restore 1591
