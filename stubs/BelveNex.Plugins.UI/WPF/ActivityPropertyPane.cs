@@ -1,0 +1,30 @@
+// Stand-in for the designer's SDK (BelveNex.Plugins.UI): the base of an activity's property pane.
+using System.Windows.Controls;
+
+namespace BelveNex.Plugins.UI.WPF
+{
+    /// <summary>
+    /// A property pane that the host opens for an activity and notifies of the editing steps.
+    /// </summary>
+    public class ActivityPropertyPane : UserControl
+    {
+        public event ActivityChangedEventHandler ActivityChanged;
+
+        public event ActivityChangingEventHandler ActivityChanging;
+
+        public event ActivityValidateEventHandler ActivityValidating;
+
+        public event EditorInitializedEventHandler EditorInitialized;
+
+        public event EditorDestroyingEventHandler EditorDestroying;
+
+        /// <summary>
+        /// Returns the condition; where it is false, the message shows at the control.
+        /// </summary>
+        protected bool Validate(Control control, bool condition, string message)
+        {
+            control.ToolTip = condition ? null : message;
+            return condition;
+        }
+    }
+}
