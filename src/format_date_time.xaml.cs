@@ -293,9 +293,9 @@ namespace BelveNex.Plugins.Text.UI.Activities.Text
 			{
 				try
 				{
-					// Writing straight to the TextBlock is replaced by the FormattedDateTime
-					// binding on the next update.
-					txtCurrentTime.Text = txtSpecifiedDateTime.TextValue.ToString();
+					// Set through FormattedDateTime, since a value written straight to the
+					// TextBlock would drop its binding and stop the preview.
+					FormattedDateTime = txtSpecifiedDateTime.TextValue.ToString();
 					Binder.SpecifiedDateTime = txtSpecifiedDateTime.TextValue.ToString();
 				}
 				catch (Exception)
