@@ -18,6 +18,38 @@ namespace BelveNex.Plugins.UI.WPF
 
         public event EditorDestroyingEventHandler EditorDestroying;
 
+        // The host raises the events through these.
+
+        public void RaiseEditorInitialized()
+        {
+            EditorInitialized?.Invoke(this, new EditorInitializedEventArgs());
+        }
+
+        public void RaiseActivityChanged()
+        {
+            ActivityChanged?.Invoke(this, new ActivityChangedEventArgs());
+        }
+
+        public void RaiseActivityChanging()
+        {
+            ActivityChanging?.Invoke(this, new ActivityChangingEventArgs());
+        }
+
+        /// <summary>
+        /// Returns whether the editor reports the step valid.
+        /// </summary>
+        public bool RaiseActivityValidating()
+        {
+            var args = new ActivityValidateEventArgs();
+            ActivityValidating?.Invoke(this, args);
+            return args.IsValid;
+        }
+
+        public void RaiseEditorDestroying()
+        {
+            EditorDestroying?.Invoke(this, new EditorDestroyingEventArgs());
+        }
+
         /// <summary>
         /// Returns the condition; where it is false, the message shows at the control.
         /// </summary>
