@@ -25,25 +25,18 @@ namespace BelveNex.Plugins.UI.WPF.Controls
     /// </summary>
     public class ComboBox : System.Windows.Controls.ComboBox
     {
-        public static readonly new RoutedEvent SelectionChangedEvent = EventManager.RegisterRoutedEvent(
-            "SelectionChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(ComboBox));
-
         public ComboBox()
         {
             IsEditable = true;
         }
 
-        public new event RoutedPropertyChangedEventHandler<object> SelectionChanged
-        {
-            add { AddHandler(SelectionChangedEvent, value); }
-            remove { RemoveHandler(SelectionChangedEvent, value); }
-        }
+        public new event RoutedPropertyChangedEventHandler<object> SelectionChanged;
 
         protected override void OnSelectionChanged(SelectionChangedEventArgs e)
         {
             base.OnSelectionChanged(e);
             object oldItem = e.RemovedItems.Count > 0 ? e.RemovedItems[0] : null;
-            RaiseEvent(new RoutedPropertyChangedEventArgs<object>(oldItem, SelectedItem, SelectionChangedEvent));
+            SelectionChanged?.Invoke(this, new RoutedPropertyChangedEventArgs<object>(oldItem, SelectedItem));
         }
     }
 }
